@@ -5,7 +5,7 @@ namespace GoogleMobileAds.Api {
 	public class AdSize {
 		public static readonly AdSize Banner = new AdSize(320, 50);
 		readonly int width, height;
-		public AdSize(int width, int height) { this.width = width; this.height = height; }
+		AdSize(int width, int height) { this.width = width; this.height = height; }
 		public override string ToString() => width + "x" + height;
 	}
 
