@@ -58,9 +58,10 @@ void Frames(int count, KeyCode? key, (float, float)? touch) {
 	GUI.labels.Clear();
 }
 
-// A level load ends the current scene: its objects are dropped.
+// A level load ends the current scene: its objects are destroyed and dropped.
 void EndSceneOnLoad() {
 	if (Application.levelToLoad == null) return;
+	foreach (var dropped in scene.Values) dropped.SendMessage("OnDestroy");
 	scene.Clear();
 	Application.levelToLoad = null;
 }

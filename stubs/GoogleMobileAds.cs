@@ -31,5 +31,7 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd(AdRequest request) {
 			Console.WriteLine("banner loaded: " + adUnitId + ", " + size + ", " + position);
 		}
+
+		public void Destroy() { Console.WriteLine("banner destroyed: " + adUnitId); }
 	}
 }

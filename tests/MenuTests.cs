@@ -23,8 +23,10 @@ public class MenuTests {
 	}
 
 	[Fact]
-	public void BannerLoadsAtTheTop() {
-		Assert.Equal("banner loaded: YOUR_AD_UNIT_ID, 320x50, Top\n", Start.Run("open Banner_Ad"));
+	public void BannerLoadsAtTheTopAndGoesWithItsScene() {
+		const string loaded = "banner loaded: YOUR_AD_UNIT_ID, 320x50, Top\n";
+		Assert.Equal(loaded + "log: About\nlevel 1 loaded\nbanner destroyed: YOUR_AD_UNIT_ID\n" + loaded,
+			Start.Run("open Banner_Ad", "Abt_Button.Click", "open Banner_Ad"));
 	}
 
 	[Fact]
