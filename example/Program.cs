@@ -43,14 +43,19 @@ GameObject Open(string script) {
 	return created;
 }
 
-// Each frame calls OnGUI once on every open script; then the labels of the last frame are printed.
+// As in Unity, each frame calls OnGUI on every open script once an event: layout, the touch if there
+// is one, then repaint. The labels of the last event are printed.
 void Frames(int count, KeyCode? key, (float, float)? touch) {
 	Input.keyDown = key;
 	Input.touch = touch;
-	for (int i = 0; i < count && scene.Count > 0; i++) {
-		GUI.labels.Clear();
-		foreach (var opened in scene.Values.ToList()) opened.SendMessage("OnGUI");
-		EndSceneOnLoad();
+	var events = touch == null ? new[] { EventType.Layout, EventType.Repaint } : new[] { EventType.Layout, EventType.MouseUp, EventType.Repaint };
+	for (int i = 0; i < count; i++) {
+		foreach (var type in events.TakeWhile(_ => scene.Count > 0)) {
+			Event.current = new Event { type = type };
+			GUI.labels.Clear();
+			foreach (var opened in scene.Values.ToList()) opened.SendMessage("OnGUI");
+			EndSceneOnLoad();
+		}
 	}
 	Input.keyDown = null;
 	Input.touch = null;

@@ -10,9 +10,9 @@ using GooglePlayGames;
 public class Game_Pad_2 : MonoBehaviour {	
 	
 	/// <summary>
-	/// Countdown ticks left; counts down once per OnGUI call, not per real second.
+	/// Countdown in hundredths of a second left; counts down by each frame's time.
 	/// </summary>
-	int sec = 0;
+	float sec = 0;
 	/// <summary>
 	/// Chosen limit kept for the result screen: 100, 200 or 300, shown as Sec / 100, so 200 reads
 	/// as 2.
@@ -59,21 +59,21 @@ public class Game_Pad_2 : MonoBehaviour {
 			if(GUI.Button( new Rect (Screen.width / 4f , Screen.height / 4f , Screen.width / 2f, Screen.height / 7f) , sec_1 )){	
 				// sec starts at 0 here, so after a press it equals the chosen limit.
 				sec += 100 ;				
-				Sec = sec ;
+				Sec = (int)sec ;
 				PlayerPrefs.SetInt("Sec1" , Sec );
 				audio.Play();
 			}
 		
 			if(GUI.Button( new Rect ( Screen.width / 4f , Screen.height / 2.4f , Screen.width / 2f, Screen.height / 7f) , sec_2 )){	
 				sec += 200 ;				
-				Sec = sec ;
+				Sec = (int)sec ;
 				PlayerPrefs.SetInt("Sec2" , Sec );
 				audio.Play();
 			}
 		
 			if(GUI.Button( new Rect (Screen.width / 4f , Screen.height / 1.7f , Screen.width / 2f, Screen.height / 7f) , sec_3 )){	
 				sec +=	300	;		
-				Sec = sec ;
+				Sec = (int)sec ;
 				PlayerPrefs.SetInt("Sec3" , Sec );
 				audio.Play();
 			}
@@ -81,7 +81,7 @@ public class Game_Pad_2 : MonoBehaviour {
 			// Leaves to scene 3 without starting a round.
 			if(GUI.Button( new Rect (Screen.width / 11f , Screen.height / 1.3f , Screen.width / 3f, Screen.height / 8f ) , back )){
 				Application.LoadLevel (3);
-					Sec = sec ;
+					Sec = (int)sec ;
 				audio.Play();
 			}
 	
@@ -90,27 +90,27 @@ public class Game_Pad_2 : MonoBehaviour {
 			// another (child 2, then 1, then 0), each until its x reaches 10.
 			Transform sec1Tr = transform.GetChild(2) ;	
 			if(sec1Tr.transform.position.x < 10){
-				sec1Tr.transform.position +=  Vector3.right * 6 *Time.deltaTime;
+				if (Event.current.type == EventType.Repaint) sec1Tr.transform.position +=  Vector3.right * 6 *Time.deltaTime;
 			}else{
 				Transform sec2Tr = transform.GetChild(1) ;
 				if(sec2Tr.transform.position.x < 10){
-					sec2Tr.transform.position +=  Vector3.right * 6 *Time.deltaTime;
+					if (Event.current.type == EventType.Repaint) sec2Tr.transform.position +=  Vector3.right * 6 *Time.deltaTime;
 				}else{
 					Transform sec3Tr = transform.GetChild(0) ;		
 					if(sec3Tr.transform.position.x < 10){
-						sec3Tr.transform.position +=  Vector3.right * 6 *Time.deltaTime;
+						if (Event.current.type == EventType.Repaint) sec3Tr.transform.position +=  Vector3.right * 6 *Time.deltaTime;
 					}else{
-						// Because OnGUI runs multiple times per frame, the round length depends on
-						// event count, not wall time.
+						// OnGUI runs several times per frame, so time moves on only in the Repaint
+						// event, once per frame.
 						if(sec > 0){
-							GUI.Label( new Rect (Screen.width / 4f ,Screen.height / 4f , Screen.width / 2.5f , Screen.height / 4f ),"Time: " + sec , style );
+							GUI.Label( new Rect (Screen.width / 4f ,Screen.height / 4f , Screen.width / 2.5f , Screen.height / 4f ),"Time: " + Mathf.CeilToInt(sec) , style );
 						
 							if(GUI.Button( new Rect (Screen.width / 4f ,Screen.height / 2.5f,Screen.width / 2f ,Screen.height / 3.5f) , touch )){
 								counter +=	1;	
 							}									
 							// Decremented even when no tap happened, so a tap only counts while
 							// sec is above zero.
-							sec--;					
+							if (Event.current.type == EventType.Repaint) sec -= Time.deltaTime * 100;					
 						}else{		
 						
 							// Drawn without reading its result so taps after time runs out add

@@ -88,6 +88,18 @@ namespace UnityEngine {
 		public static int height => 1920;
 	}
 
+	public enum EventType { Layout, MouseUp, Repaint }
+
+	public class Event {
+		/// <summary>The event that OnGUI is called for; the start sets it.</summary>
+		public static Event current { get; internal set; }
+		public EventType type { get; internal set; }
+	}
+
+	public static class Mathf {
+		public static int CeilToInt(float f) => (int)Math.Ceiling(f);
+	}
+
 	public static class Time {
 		/// <summary>The start runs 60 frames a second.</summary>
 		public static float deltaTime => 1f / 60;
@@ -110,8 +122,9 @@ namespace UnityEngine {
 
 		public static void Label(Rect position, string text, GUIStyle style) { labels.Add(text); }
 
+		/// <summary>True in the touch's event when the touch is inside the button.</summary>
 		public static bool Button(Rect position, Texture image) =>
-			Input.touch is var (x, y) && x >= position.x && x < position.x + position.width
+			Event.current.type == EventType.MouseUp && Input.touch is var (x, y) && x >= position.x && x < position.x + position.width
 				&& y >= position.y && y < position.y + position.height;
 	}
 

@@ -4,17 +4,17 @@ using Xunit;
 public class RoundTests {
 	/// <summary>A round picked with a touch, the children slid in, then touches on the touch button.</summary>
 	static string[] Round(string pick, int touches, params string[] then) =>
-		new[] { "open Game_Pad_2", pick, "frames 300" }.Concat(Enumerable.Repeat("tap 540 1000", touches)).Concat(then).ToArray();
+		new[] { "open Game_Pad_2", pick, "frames 299" }.Concat(Enumerable.Repeat("tap 540 1000", touches)).Concat(then).ToArray();
 
 	[Fact]
-	public void OneSecondRoundCountsTouchesAndReportsResults() {
+	public void OneSecondRoundCountsTouchesForASecondAndReportsResults() {
 		Assert.Equal(string.Join("\n",
-			"PlayerPrefs Sec1 = 100", "sound played", "label: Choose Time...",
-			"label: Time: 100", "label: Time: 99", "label: Time: 98", "label: Time: 97",
+			"PlayerPrefs Sec1 = 100", "sound played",
+			"label: Time: 100", "label: Time: 99", "label: Time: 97", "label: Time: 96", "label: Time: 4",
 			"Play Games: ACHIEVEMENT_ID_1 progress 100", "Play Games: ACHIEVEMENT_ID_2 progress 100",
 			"Play Games: ACHIEVEMENT_ID_3 progress 100", "Play Games: LEADERBOARD_ID_1 score 4",
 			"PlayerPrefs Counter1 = 4", "label: Touches: 4 in 1 sec", ""),
-			Start.Run(Round("tap 540 600", 4, "frames 100")));
+			Start.Run(Round("tap 540 600", 4, "frames 55", "frames 3")));
 	}
 
 	[Theory]
@@ -37,7 +37,7 @@ public class RoundTests {
 
 	[Theory]
 	[InlineData("frames 0", "Choose Time...")]
-	[InlineData("tap 540 600\nframes 350", "Time: 50")]
+	[InlineData("tap 540 600\nframes 350", "Time: 16")]
 	public void EscapeLoadsTheModeSelect(string before, string label) {
 		Assert.EndsWith($"level 4 loaded\nlabel: {label}\n", Start.Run("open Game_Pad_2", before, "esc"));
 	}
