@@ -12,12 +12,12 @@ public class Game_Pad_2 : MonoBehaviour {
 	/// <summary>
 	/// Countdown in hundredths of a second left; counts down by each frame's time.
 	/// </summary>
-	float sec = 0;
+	float timeLeft = 0;
 	/// <summary>
-	/// Chosen limit kept for the result screen: 100, 200 or 300, shown as Sec / 100, so 200 reads
-	/// as 2.
+	/// Chosen limit kept for the result screen: 100, 200 or 300, shown as timeLimit / 100, so
+	/// 200 reads as 2.
 	/// </summary>
-	int Sec = 0;
+	int timeLimit = 0;
 	public	int counter;
 	
 	public	Texture	sec_1;	
@@ -52,36 +52,36 @@ public class Game_Pad_2 : MonoBehaviour {
 		}
 	
 		// Both zero means no limit chosen yet, so the picker is shown.
-		if(sec == 0 && Sec == 0){	
+		if(timeLeft == 0 && timeLimit == 0){	
 		
 			GUI.Label( new Rect ( Screen.width / 4f, Screen.height / 8f , Screen.width , Screen.height ),"Choose Time...",style);
 
 			if(GUI.Button( new Rect (Screen.width / 4f , Screen.height / 4f , Screen.width / 2f, Screen.height / 7f) , sec_1 )){	
-				// sec starts at 0 here, so after a press it equals the chosen limit.
-				sec += 100 ;				
-				Sec = (int)sec ;
-				PlayerPrefs.SetInt("Sec1" , Sec );
+				// timeLeft starts at 0 here, so after a press it equals the chosen limit.
+				timeLeft += 100 ;				
+				timeLimit = (int)timeLeft ;
+				PlayerPrefs.SetInt("Sec1" , timeLimit );
 				audio.Play();
 			}
 		
 			if(GUI.Button( new Rect ( Screen.width / 4f , Screen.height / 2.4f , Screen.width / 2f, Screen.height / 7f) , sec_2 )){	
-				sec += 200 ;				
-				Sec = (int)sec ;
-				PlayerPrefs.SetInt("Sec2" , Sec );
+				timeLeft += 200 ;				
+				timeLimit = (int)timeLeft ;
+				PlayerPrefs.SetInt("Sec2" , timeLimit );
 				audio.Play();
 			}
 		
 			if(GUI.Button( new Rect (Screen.width / 4f , Screen.height / 1.7f , Screen.width / 2f, Screen.height / 7f) , sec_3 )){	
-				sec +=	300	;		
-				Sec = (int)sec ;
-				PlayerPrefs.SetInt("Sec3" , Sec );
+				timeLeft +=	300	;		
+				timeLimit = (int)timeLeft ;
+				PlayerPrefs.SetInt("Sec3" , timeLimit );
 				audio.Play();
 			}
 	
 			// Leaves to scene 3 without starting a round.
 			if(GUI.Button( new Rect (Screen.width / 11f , Screen.height / 1.3f , Screen.width / 3f, Screen.height / 8f ) , back )){
 				Application.LoadLevel (3);
-					Sec = (int)sec ;
+					timeLimit = (int)timeLeft ;
 				audio.Play();
 			}
 	
@@ -102,28 +102,28 @@ public class Game_Pad_2 : MonoBehaviour {
 					}else{
 						// OnGUI runs several times per frame, so time moves on only in the Repaint
 						// event, once per frame.
-						if(sec > 0){
-							GUI.Label( new Rect (Screen.width / 4f ,Screen.height / 4f , Screen.width / 2.5f , Screen.height / 4f ),"Time: " + Mathf.CeilToInt(sec) , style );
+						if(timeLeft > 0){
+							GUI.Label( new Rect (Screen.width / 4f ,Screen.height / 4f , Screen.width / 2.5f , Screen.height / 4f ),"Time: " + Mathf.CeilToInt(timeLeft) , style );
 						
 							if(GUI.Button( new Rect (Screen.width / 4f ,Screen.height / 2.5f,Screen.width / 2f ,Screen.height / 3.5f) , touch )){
 								counter +=	1;	
 							}									
 							// Decremented even when no tap happened, so a tap only counts while
-							// sec is above zero.
-							if (Event.current.type == EventType.Repaint) sec -= Time.deltaTime * 100;					
+							// timeLeft is above zero.
+							if (Event.current.type == EventType.Repaint) timeLeft -= Time.deltaTime * 100;					
 						}else{		
 						
 							// Drawn without reading its result so taps after time runs out add
 							// nothing.
 							GUI.Button( new Rect (Screen.width / 4f ,Screen.height / 2.5f , Screen.width / 2 , Screen.height / 3.5f) , touch );
 							GUI.Label( new Rect (Screen.width / 12f ,Screen.height / 4f , Screen.width / 2.5f , Screen.height / 4f) ,
-							          "Touches: " + counter + " in " + (Sec / 100 ) + " sec" , style );
+							          "Touches: " + counter + " in " + (timeLimit / 100 ) + " sec" , style );
 							
 							// This block runs on every OnGUI call of the result screen, so reports
 							// and saves repeat each time.
-							if(Sec != 0){
+							if(timeLimit != 0){
 							
-							if(Sec == 100 ){
+							if(timeLimit == 100 ){
 								
 								// Thresholds are cumulative: each higher tier re-reports all lower
 								// achievements.
@@ -159,7 +159,7 @@ public class Game_Pad_2 : MonoBehaviour {
 								// 200, 300.
 								PlayerPrefs.SetInt("Counter1", counter);
 							}
-							if(Sec == 200 ){
+							if(timeLimit == 200 ){
 								
 								if(counter >= 8){
 									Social.ReportProgress("ACHIEVEMENT_ID_6" , 100.0f , (bool success) => {});
@@ -181,7 +181,7 @@ public class Game_Pad_2 : MonoBehaviour {
 								PlayerPrefs.SetInt("Counter2", counter);
 							}
 							
-							if(Sec == 300 ){
+							if(timeLimit == 300 ){
 								
 								if(counter >= 12){
 									Social.ReportProgress("ACHIEVEMENT_ID_9" , 100.0f , (bool success) => {});
